@@ -211,9 +211,8 @@ namespace SabaccV2
             // and 2 proficiency.
             int abilityDice = Math.Abs(Convert.ToInt32(nrudPresence.Value) - Convert.ToInt32(nrudCool.Value));
             int proficiencyDice = Convert.ToInt32(nrudPresence.Value) - abilityDice;
-            // The result is negative only when the skill is the larger value, so the smaller-pool
-            // count falls back to skill minus difference.
-            if (proficiencyDice < 0)
+            // When the skill is the larger value, the smaller value is skill minus difference.
+            if (Convert.ToInt32(nrudCool.Value) > Convert.ToInt32(nrudPresence.Value))
             {
                 proficiencyDice = Convert.ToInt32(nrudCool.Value) - abilityDice;
             }
@@ -240,7 +239,7 @@ namespace SabaccV2
                 {
                     abilityDice = Math.Abs(Convert.ToInt32(nrudCunning.Value) - Convert.ToInt32(nrudSkullduggery.Value));
                     proficiencyDice = Convert.ToInt32(nrudCunning.Value) - abilityDice;
-                    if (proficiencyDice < 0)
+                    if (Convert.ToInt32(nrudSkullduggery.Value) > Convert.ToInt32(nrudCunning.Value))
                     {
                         proficiencyDice = Convert.ToInt32(nrudSkullduggery.Value) - abilityDice;
                     }
@@ -249,7 +248,7 @@ namespace SabaccV2
                 {
                     abilityDice = Math.Abs(Convert.ToInt32(nrudCunning.Value) - Convert.ToInt32(nrudDeception.Value));
                     proficiencyDice = Convert.ToInt32(nrudCunning.Value) - abilityDice;
-                    if (proficiencyDice < 0)
+                    if (Convert.ToInt32(nrudDeception.Value) > Convert.ToInt32(nrudCunning.Value))
                     {
                         proficiencyDice = Convert.ToInt32(nrudDeception.Value) - abilityDice;
                     }
@@ -258,7 +257,7 @@ namespace SabaccV2
                 {
                     abilityDice = Math.Abs(Convert.ToInt32(nrudIntelligence.Value) - Convert.ToInt32(nrudComputers.Value));
                     proficiencyDice = Convert.ToInt32(nrudIntelligence.Value) - abilityDice;
-                    if (proficiencyDice < 0)
+                    if (Convert.ToInt32(nrudComputers.Value) > Convert.ToInt32(nrudIntelligence.Value))
                     {
                         proficiencyDice = Convert.ToInt32(nrudComputers.Value) - abilityDice;
                     }
