@@ -232,10 +232,10 @@ namespace SabaccV2
                 // method's skill instead of Presence and Cool.
                 difficultyDice--;
                 challengeDice = 1;
-                // SelectedValue is compared through string.Format so a null selection becomes an
+                // SelectedItem is compared through string.Format so a null selection becomes an
                 // empty string rather than throwing; with no match the Presence and Cool pool is
                 // kept.
-                if (string.Format("{0}", cmbMethod.SelectedValue) == "Skullduggery")
+                if (string.Format("{0}", cmbMethod.SelectedItem) == "Skullduggery")
                 {
                     abilityDice = Math.Abs(Convert.ToInt32(nrudCunning.Value) - Convert.ToInt32(nrudSkullduggery.Value));
                     proficiencyDice = Convert.ToInt32(nrudCunning.Value) - abilityDice;
@@ -244,7 +244,7 @@ namespace SabaccV2
                         proficiencyDice = Convert.ToInt32(nrudSkullduggery.Value) - abilityDice;
                     }
                 }
-                else if (string.Format("{0}", cmbMethod.SelectedValue) == "Deception")
+                else if (string.Format("{0}", cmbMethod.SelectedItem) == "Deception")
                 {
                     abilityDice = Math.Abs(Convert.ToInt32(nrudCunning.Value) - Convert.ToInt32(nrudDeception.Value));
                     proficiencyDice = Convert.ToInt32(nrudCunning.Value) - abilityDice;
@@ -253,7 +253,7 @@ namespace SabaccV2
                         proficiencyDice = Convert.ToInt32(nrudDeception.Value) - abilityDice;
                     }
                 }
-                else if (string.Format("{0}", cmbMethod.SelectedValue) == "Computers")
+                else if (string.Format("{0}", cmbMethod.SelectedItem) == "Computers")
                 {
                     abilityDice = Math.Abs(Convert.ToInt32(nrudIntelligence.Value) - Convert.ToInt32(nrudComputers.Value));
                     proficiencyDice = Convert.ToInt32(nrudIntelligence.Value) - abilityDice;
