@@ -231,7 +231,7 @@ namespace SabaccV2
                 // Cheating swaps one difficulty die for one challenge die and rolls the chosen
                 // method's skill instead of Presence and Cool.
                 difficultyDice--;
-                challengeDice = 1;
+                challengeDice++;
                 // SelectedItem is compared through string.Format so a null selection becomes an
                 // empty string rather than throwing; with no match the Presence and Cool pool is
                 // kept.
