@@ -462,6 +462,22 @@ namespace SabaccV2
                 if (roll < 7)
                 {
                     failure++;
+                    if (success - 1 < 0)
+                    {
+                        success = 0;
+                    }
+                    else
+                    {
+                        success--;
+                    }
+                    if (advantage - 1 < 0)
+                    {
+                        advantage = 0;
+                    }
+                    else
+                    {
+                        advantage--;
+                    }
                     threat++;
                     lblDestiny.Text = "Destiny: One Black";
                 }
