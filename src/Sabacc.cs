@@ -755,7 +755,7 @@ namespace SabaccV2
             }
             else if (despair > 0)
             {
-                lblAdditional.Text = $"{triumph} Triumphs: You win the whole pot of {pot} credits!";
+                lblAdditional.Text = $"{despair} Despair: You have been caught cheating!";
             }
             else
             {
