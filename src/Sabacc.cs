@@ -133,9 +133,10 @@ namespace SabaccV2
         /// </summary>
         private void Sabacc_Load(object sender, EventArgs e)
         {
+            FileStream fileStream = null;
             try
             {
-                FileStream fileStream = new FileStream("Characteristics.txt", FileMode.Open, FileAccess.Read);
+                fileStream = new FileStream("Characteristics.txt", FileMode.Open, FileAccess.Read);
                 StreamReader streamReader = new StreamReader(fileStream);
                 nrudIntelligence.Value = Convert.ToInt32(streamReader.ReadLine());
                 nrudPresence.Value = Convert.ToInt32(streamReader.ReadLine());
@@ -149,6 +150,10 @@ namespace SabaccV2
             }
             catch
             {
+                if (fileStream != null)
+                {
+                    fileStream.Close();
+                }
             }
             grpDifficulty.Enabled = false;
             grpCheating.Enabled = false;
