@@ -270,14 +270,16 @@ namespace SabaccV2
             }
             // A length of 11 means the label still holds only "Advantage: " with no number, as on
             // the first roll; otherwise the number after the 10-character "Advantage:" is read. A
-            // previous net-uncancelled advantage count of exactly 2 adds one boost die.
-            if (lblAdvantage.Text.Length != 11 && Convert.ToInt32(lblAdvantage.Text.Substring(10)) == 2)
+            // previous net-uncancelled advantage count of exactly 2 adds one boost die, unless the
+            // form has already added it to the Boost input.
+            if (boosted != 1 && lblAdvantage.Text.Length != 11 && Convert.ToInt32(lblAdvantage.Text.Substring(10)) == 2)
             {
                 boostDice++;
             }
             // Same check for threat: the length of 8 matches the bare "Threat: " text, and a
-            // previous threat count of exactly 2 adds one setback die.
-            if (lblThreat.Text.Length != 8 && Convert.ToInt32(lblThreat.Text.Substring(7)) == 2)
+            // previous threat count of exactly 2 adds one setback die, unless the form has already
+            // added it to the Setback input.
+            if (boosted != -1 && lblThreat.Text.Length != 8 && Convert.ToInt32(lblThreat.Text.Substring(7)) == 2)
             {
                 setbackDice++;
             }
@@ -626,7 +628,8 @@ namespace SabaccV2
             }
             // boosted records the one die this form added to the Boost or Setback input (1 boost,
             // -1 setback, 0 none). Every branch removes it before changing it, so the input is
-            // never changed by more than one die.
+            // never changed by more than one die; none is added above the maximum or removed
+            // below zero.
             if (advantage > 0)
             {
                 // One net advantage costs one strain, shown as -1 strain. Two net advantages add a
@@ -639,11 +642,17 @@ namespace SabaccV2
                     {
                         if (boosted == -1)
                         {
-                            nrudSetback.Value -= 1;
+                            if (nrudSetback.Value != 0)
+                            {
+                                nrudSetback.Value -= 1;
+                            }
                         }
                         else
                         {
-                            nrudBoost.Value -= 1;
+                            if (nrudBoost.Value != 0)
+                            {
+                                nrudBoost.Value -= 1;
+                            }
                         }
                         boosted = 0;
                     }
@@ -656,10 +665,20 @@ namespace SabaccV2
                     {
                         if (boosted == -1)
                         {
-                            nrudSetback.Value -= 1;
+                            if (nrudSetback.Value != 0)
+                            {
+                                nrudSetback.Value -= 1;
+                            }
                         }
-                        nrudBoost.Value += 1;
-                        boosted = 1;
+                        if (nrudBoost.Value + 1 > nrudBoost.Maximum)
+                        {
+                            boosted = 0;
+                        }
+                        else
+                        {
+                            nrudBoost.Value += 1;
+                            boosted = 1;
+                        }
                     }
                     upgrade = 0;
                 }
@@ -670,11 +689,17 @@ namespace SabaccV2
                     {
                         if (boosted == -1)
                         {
-                            nrudSetback.Value -= 1;
+                            if (nrudSetback.Value != 0)
+                            {
+                                nrudSetback.Value -= 1;
+                            }
                         }
                         else
                         {
-                            nrudBoost.Value -= 1;
+                            if (nrudBoost.Value != 0)
+                            {
+                                nrudBoost.Value -= 1;
+                            }
                         }
                         boosted = 0;
                     }
@@ -693,11 +718,17 @@ namespace SabaccV2
                     {
                         if (boosted == -1)
                         {
-                            nrudSetback.Value -= 1;
+                            if (nrudSetback.Value != 0)
+                            {
+                                nrudSetback.Value -= 1;
+                            }
                         }
                         else
                         {
-                            nrudBoost.Value -= 1;
+                            if (nrudBoost.Value != 0)
+                            {
+                                nrudBoost.Value -= 1;
+                            }
                         }
                         boosted = 0;
                     }
@@ -710,10 +741,20 @@ namespace SabaccV2
                     {
                         if (boosted == 1)
                         {
-                            nrudBoost.Value -= 1;
+                            if (nrudBoost.Value != 0)
+                            {
+                                nrudBoost.Value -= 1;
+                            }
                         }
-                        nrudSetback.Value += 1;
-                        boosted = -1;
+                        if (nrudSetback.Value + 1 > nrudSetback.Maximum)
+                        {
+                            boosted = 0;
+                        }
+                        else
+                        {
+                            nrudSetback.Value += 1;
+                            boosted = -1;
+                        }
                     }
                     upgrade = 0;
                 }
@@ -724,11 +765,17 @@ namespace SabaccV2
                     {
                         if (boosted == -1)
                         {
-                            nrudSetback.Value -= 1;
+                            if (nrudSetback.Value != 0)
+                            {
+                                nrudSetback.Value -= 1;
+                            }
                         }
                         else
                         {
-                            nrudBoost.Value -= 1;
+                            if (nrudBoost.Value != 0)
+                            {
+                                nrudBoost.Value -= 1;
+                            }
                         }
                         boosted = 0;
                     }
@@ -742,11 +789,17 @@ namespace SabaccV2
                 {
                     if (boosted == -1)
                     {
-                        nrudSetback.Value -= 1;
+                        if (nrudSetback.Value != 0)
+                        {
+                            nrudSetback.Value -= 1;
+                        }
                     }
                     else
                     {
-                        nrudBoost.Value -= 1;
+                        if (nrudBoost.Value != 0)
+                        {
+                            nrudBoost.Value -= 1;
+                        }
                     }
                     boosted = 0;
                 }

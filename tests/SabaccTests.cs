@@ -211,6 +211,50 @@ namespace SabaccV2.Tests
                     Assert.Equal(net == -2 ? 1 : 0, Field<NumericUpDown>(form, "nrudSetback").Value);
                 }
             }
+            using (Sabacc form = Open())
+            {
+                // At their limits the inputs take no die: 6 stays 6, and a die the user has
+                // already taken off is not taken again.
+                Set(form, "nrudBoost", 6);
+                Set(form, "nrudSetback", 6);
+                for (int i = 0; i < 60; i++)
+                {
+                    Gamble(form);
+                    Assert.Equal(new[] { 6m, 6m }, new[] { Field<NumericUpDown>(form, "nrudBoost").Value, Field<NumericUpDown>(form, "nrudSetback").Value });
+                }
+                for (int i = 0; i < 60; i++)
+                {
+                    Set(form, "nrudBoost", 0);
+                    Set(form, "nrudSetback", 0);
+                    Gamble(form);
+                }
+            }
+        }
+
+        [Fact]
+        public void Developments_TwoAdvantageAddsOneBoostDieToTheNextRoll()
+        {
+            using (Sabacc form = Open())
+            {
+                Field<CheckBox>(form, "chkDifficulty").Checked = false;
+                // Success plus advantage, summed over rolls with no die added [0] and over rolls
+                // after 2 advantage and no threat [1]; a boost die adds 1 on average.
+                double[] total = new double[2];
+                int[] rolls = new int[2];
+                for (int i = 0; i < 4000; i++)
+                {
+                    bool two = Field<Label>(form, "lblAdvantage").Text == "Advantage: 2";
+                    int group = two && Field<Label>(form, "lblThreat").Text == "Threat: 0" ? 1 : !two && Field<Label>(form, "lblThreat").Text != "Threat: 2" && Field<NumericUpDown>(form, "nrudBoost").Value + Field<NumericUpDown>(form, "nrudSetback").Value == 0 ? 0 : -1;
+                    Gamble(form);
+                    if (group >= 0)
+                    {
+                        total[group] += Count(form, "lblSuccess") + Count(form, "lblAdvantage");
+                        rolls[group]++;
+                    }
+                }
+                // One die gives about 0.75 here and two about 1.65.
+                Assert.InRange(total[1] / rolls[1] - total[0] / rolls[0], 0.4, 1.2);
+            }
         }
 
         [Fact]
