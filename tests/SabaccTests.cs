@@ -238,7 +238,7 @@ namespace SabaccV2.Tests
             {
                 Field<CheckBox>(form, "chkDifficulty").Checked = false;
                 // Success plus advantage, summed over rolls with no die added [0] and over rolls
-                // after 2 advantage and no threat [1]; a boost die adds 1 on average.
+                // after 2 advantage and no threat [1].
                 double[] total = new double[2];
                 int[] rolls = new int[2];
                 for (int i = 0; i < 4000; i++)
@@ -252,7 +252,8 @@ namespace SabaccV2.Tests
                         rolls[group]++;
                     }
                 }
-                // One die gives about 0.75 here and two about 1.65.
+                // One boost die raises the mean by about 0.75 here, after the destiny clamps; two
+                // raise it by about 1.65.
                 Assert.InRange(total[1] / rolls[1] - total[0] / rolls[0], 0.4, 1.2);
             }
         }
