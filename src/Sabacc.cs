@@ -83,7 +83,7 @@ namespace SabaccV2
 
         private ComboBox cmbMethod;
 
-        private Label Label;
+        private Label lblMethod;
 
         private int upgrade = 0;
 
@@ -897,7 +897,7 @@ namespace SabaccV2
             this.label4 = new System.Windows.Forms.Label();
             this.grpCheating = new System.Windows.Forms.GroupBox();
             this.cmbMethod = new System.Windows.Forms.ComboBox();
-            this.Label = new System.Windows.Forms.Label();
+            this.lblMethod = new System.Windows.Forms.Label();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.nrudSetback = new System.Windows.Forms.NumericUpDown();
             this.nrudBoost = new System.Windows.Forms.NumericUpDown();
@@ -1369,7 +1369,7 @@ namespace SabaccV2
             // grpCheating
             // 
             this.grpCheating.Controls.Add(this.cmbMethod);
-            this.grpCheating.Controls.Add(this.Label);
+            this.grpCheating.Controls.Add(this.lblMethod);
             this.grpCheating.Location = new System.Drawing.Point(246, 199);
             this.grpCheating.Name = "grpCheating";
             this.grpCheating.Size = new System.Drawing.Size(200, 75);
@@ -1390,14 +1390,14 @@ namespace SabaccV2
             this.cmbMethod.Size = new System.Drawing.Size(121, 21);
             this.cmbMethod.TabIndex = 1;
             // 
-            // Label
+            // lblMethod
             // 
-            this.Label.AutoSize = true;
-            this.Label.Location = new System.Drawing.Point(6, 32);
-            this.Label.Name = "Label";
-            this.Label.Size = new System.Drawing.Size(46, 13);
-            this.Label.TabIndex = 0;
-            this.Label.Text = "Method:";
+            this.lblMethod.AutoSize = true;
+            this.lblMethod.Location = new System.Drawing.Point(6, 32);
+            this.lblMethod.Name = "lblMethod";
+            this.lblMethod.Size = new System.Drawing.Size(46, 13);
+            this.lblMethod.TabIndex = 0;
+            this.lblMethod.Text = "Method:";
             // 
             // groupBox6
             // 
