@@ -33,7 +33,7 @@ namespace SabaccV2
 
         private CheckBox chkAuto;
 
-        private NumericUpDown nrudPot;
+        private NumericUpDown nrudWager;
 
         private Label label3;
 
@@ -169,17 +169,17 @@ namespace SabaccV2
             {
                 // Maximum is lowered before Value and Minimum are raised so that every assignment
                 // stays inside the current range. Setting Minimum above Value would throw.
-                nrudPot.Maximum = 1000m;
-                nrudPot.Value = 250m;
-                nrudPot.Minimum = 250m;
+                nrudWager.Maximum = 1000m;
+                nrudWager.Value = 250m;
+                nrudWager.Minimum = 250m;
             }
             else
             {
                 // The maximum is raised first, and the minimum is lowered before Value is set to
                 // 1, so no assignment falls outside the range.
-                nrudPot.Maximum = 5000m;
-                nrudPot.Minimum = 1m;
-                nrudPot.Value = 1m;
+                nrudWager.Maximum = 5000m;
+                nrudWager.Minimum = 1m;
+                nrudWager.Value = 1m;
             }
         }
 
@@ -195,7 +195,7 @@ namespace SabaccV2
 
         private void btnGamble_Click(object sender, EventArgs e)
         {
-            int wager = Convert.ToInt32(nrudPot.Value);
+            int wager = Convert.ToInt32(nrudWager.Value);
             int advantage = 0;
             int success = 0;
             int triumph = 0;
@@ -872,7 +872,7 @@ namespace SabaccV2
             this.lblThreat = new System.Windows.Forms.Label();
             this.lblFailure = new System.Windows.Forms.Label();
             this.chkAuto = new System.Windows.Forms.CheckBox();
-            this.nrudPot = new System.Windows.Forms.NumericUpDown();
+            this.nrudWager = new System.Windows.Forms.NumericUpDown();
             this.label3 = new System.Windows.Forms.Label();
             this.chkCheat = new System.Windows.Forms.CheckBox();
             this.lblPot = new System.Windows.Forms.Label();
@@ -914,7 +914,7 @@ namespace SabaccV2
             this.lblAdditional = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.nrudIntelligence)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nrudComputers)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nrudPot)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nrudWager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nrudCunning)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nrudPresence)).BeginInit();
             this.groupBox1.SuspendLayout();
@@ -1060,23 +1060,23 @@ namespace SabaccV2
             this.chkAuto.UseVisualStyleBackColor = true;
             this.chkAuto.CheckedChanged += new System.EventHandler(this.chkAuto_CheckedChanged);
             // 
-            // nrudPot
+            // nrudWager
             // 
-            this.nrudPot.Location = new System.Drawing.Point(63, 14);
-            this.nrudPot.Maximum = new decimal(new int[] {
+            this.nrudWager.Location = new System.Drawing.Point(63, 14);
+            this.nrudWager.Maximum = new decimal(new int[] {
             1000,
             0,
             0,
             0});
-            this.nrudPot.Minimum = new decimal(new int[] {
+            this.nrudWager.Minimum = new decimal(new int[] {
             250,
             0,
             0,
             0});
-            this.nrudPot.Name = "nrudPot";
-            this.nrudPot.Size = new System.Drawing.Size(93, 20);
-            this.nrudPot.TabIndex = 12;
-            this.nrudPot.Value = new decimal(new int[] {
+            this.nrudWager.Name = "nrudWager";
+            this.nrudWager.Size = new System.Drawing.Size(93, 20);
+            this.nrudWager.TabIndex = 12;
+            this.nrudWager.Value = new decimal(new int[] {
             250,
             0,
             0,
@@ -1277,7 +1277,7 @@ namespace SabaccV2
             // 
             // groupBox3
             // 
-            this.groupBox3.Controls.Add(this.nrudPot);
+            this.groupBox3.Controls.Add(this.nrudWager);
             this.groupBox3.Controls.Add(this.label3);
             this.groupBox3.Controls.Add(this.chkAuto);
             this.groupBox3.Controls.Add(this.lblPot);
@@ -1563,7 +1563,7 @@ namespace SabaccV2
             this.Load += new System.EventHandler(this.Sabacc_Load);
             ((System.ComponentModel.ISupportInitialize)(this.nrudIntelligence)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nrudComputers)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nrudPot)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nrudWager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nrudCunning)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nrudPresence)).EndInit();
             this.groupBox1.ResumeLayout(false);

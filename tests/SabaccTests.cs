@@ -97,7 +97,7 @@ namespace SabaccV2.Tests
         {
             using (Sabacc form = Open())
             {
-                NumericUpDown wager = Field<NumericUpDown>(form, "nrudPot");
+                NumericUpDown wager = Field<NumericUpDown>(form, "nrudWager");
                 Func<int> dark = () => Count(form, "lblFailure") + Count(form, "lblThreat");
                 Assert.False(Field<GroupBox>(form, "grpDifficulty").Enabled);
                 Assert.Equal(new[] { 250m, 1000m }, new[] { wager.Minimum, wager.Maximum });
